@@ -1,0 +1,375 @@
+namespace DBGRAPHLib
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    [ComImport()]
+    [Guid("5CB6BA6B-F26A-11D2-BA6D-0080AD747B35")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    public interface _DDXYGraph
+    {
+        
+        [DispId(-550)]
+        void Refresh();
+        
+        [DispId(14)]
+        short PlotXY([MarshalAs(UnmanagedType.Struct)] object xyData, short PlotNo);
+        
+        [DispId(15)]
+        short PlotXYs([MarshalAs(UnmanagedType.Struct)] object xData, [MarshalAs(UnmanagedType.Struct)] object yData);
+        
+        [DispId(16)]
+        void ClearPlots();
+        
+        [DispId(17)]
+        void SetXAxisMinMax(double Min, double Max);
+        
+        [DispId(18)]
+        void SetYAxisMinMax(double Min, double Max);
+        
+        [DispId(19)]
+        void SetXAxisLog(int IsLog);
+        
+        [DispId(20)]
+        void SetYAxisLog(int IsLog);
+        
+        [DispId(21)]
+        void SetXAxisAutoscale(int IsAutoscale);
+        
+        [DispId(22)]
+        void SetYAxisAutoscale(int IsAutoscale);
+        
+        [DispId(23)]
+        void SetXAxisMapping(int IsMapping, double MappingMin, double MappingMax);
+        
+        [DispId(24)]
+        void SetYAxisMapping(int IsMapping, double MappingMin, double MappingMax);
+        
+        [DispId(25)]
+        void SetXAxisTickSpacing(short TickMode, double MajorNumber, double MinorNumber, double BaseNumber);
+        
+        [DispId(26)]
+        void SetYAxisTickSpacing(short TickMode, double MajorNumber, double MinorNumber, double BaseNumber);
+        
+        [DispId(27)]
+        void SetXAxisTickMark(int TopTick, int BottomTick, int MajorTick, int MinorTick);
+        
+        [DispId(28)]
+        void SetYAxisTickMark(int LeftTick, int RightTick, int MajorTick, int MinorTick);
+        
+        [DispId(29)]
+        void SetXAxisTickLabel(int TopLabel, int BottomLabel);
+        
+        [DispId(30)]
+        void SetYAxisTickLabel(int LeftLabel, int RightLabel);
+        
+        [DispId(31)]
+        void SetXAxisGrid(int MajorGrid, int MinorGrid);
+        
+        [DispId(32)]
+        void SetPlotParam(short PlotNumber, short LineStyle, short LineWidth, short PointStyle, short Interpolation, short FillBase);
+        
+        [DispId(33)]
+        void SetPlotColor(short PlotNumber, [ComAliasName("stdole.OLE_COLOR")] uint LineColor, [ComAliasName("stdole.OLE_COLOR")] uint PointColor, [ComAliasName("stdole.OLE_COLOR")] uint FillColor);
+        
+        [DispId(34)]
+        void SetYAxisGrid(int MajorGrid, int MinorGrid);
+        
+        [DispId(35)]
+        void SetXAxisLabelFormat([MarshalAs(UnmanagedType.BStr)] string FormatString);
+        
+        [DispId(36)]
+        void SetYAxisLabelFormat([MarshalAs(UnmanagedType.BStr)] string FormatString);
+        
+        [DispId(38)]
+        [return: MarshalAs(UnmanagedType.VariantBool)]
+        bool PrintXYGraph();
+        
+        [DispId(39)]
+        short AppendXY([MarshalAs(UnmanagedType.Struct)] object xData, [MarshalAs(UnmanagedType.Struct)] object yData, short PlotNo);
+        
+        [DispId(41)]
+        int SaveImageToFile([MarshalAs(UnmanagedType.BStr)] string Filename);
+        
+        [DispId(-552)]
+        void AboutBox();
+    }
+    
+    [ComImport()]
+    [Guid("5CB6BA6C-F26A-11D2-BA6D-0080AD747B35")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _DDXYGraphEvents
+    {
+        
+        [DispId(-600)]
+        void Click();
+        
+        [DispId(-601)]
+        void DblClick();
+        
+        [DispId(-602)]
+        void KeyDown(ref short KeyCode, short Shift);
+        
+        [DispId(-603)]
+        void KeyPress(ref short KeyAscii);
+        
+        [DispId(-604)]
+        void KeyUp(ref short KeyCode, short Shift);
+        
+        [DispId(-605)]
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-606)]
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-607)]
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-609)]
+        void ReadyStateChange();
+    }
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_ClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_DblClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_KeyPressEventHandler(ref short KeyAscii);
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DDXYGraphEvents_ReadyStateChangeEventHandler();
+    
+    [ComImport()]
+    [Guid("5CB6BA6E-F26A-11D2-BA6D-0080AD747B35")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    public interface _DDIntenGraph
+    {
+        
+        [DispId(-550)]
+        void Refresh();
+        
+        [DispId(9)]
+        short PlotPlane([MarshalAs(UnmanagedType.Struct)] object xyData);
+        
+        [DispId(10)]
+        void ClearPlot();
+        
+        [DispId(11)]
+        void SetXAxisViewNumber(int ViewNumber);
+        
+        [DispId(12)]
+        void SetYAxisViewNumber(int ViewNumber);
+        
+        [DispId(13)]
+        void SetXAxisTickSpacing(short TickMode, double MajorNumber, double MinorNumber, double BaseNumber);
+        
+        [DispId(14)]
+        void SetYAxisTickSpacing(short TickMode, double MajorNumber, double MinorNumber, double BaseNumber);
+        
+        [DispId(15)]
+        void SetXAxisTickMark(int TopTick, int BottomTick, int MajorTick, int MinorTick);
+        
+        [DispId(16)]
+        void SetYAxisTickMark(int LeftTick, int RightTick, int MajorTick, int MinorTick);
+        
+        [DispId(17)]
+        void SetXAxisTickLabel(int TopLabel, int BottomLabel);
+        
+        [DispId(18)]
+        void SetYAxisTickLabel(int LeftLabel, int RightLabel);
+        
+        [DispId(19)]
+        void SetXAxisGrid(int MajorGrid, int MinorGrid);
+        
+        [DispId(20)]
+        void SetXAxisLabelFormat([MarshalAs(UnmanagedType.BStr)] string FormatString);
+        
+        [DispId(21)]
+        void SetYAxisLabelFormat([MarshalAs(UnmanagedType.BStr)] string FormatString);
+        
+        [DispId(22)]
+        void SetYAxisGrid(int MajorGrid, int MinorGrid);
+        
+        [DispId(23)]
+        void SetZAxisColor(short index, [ComAliasName("stdole.OLE_COLOR")] uint Color);
+        
+        [DispId(24)]
+        void DeleteZAxisColor(short ColorIndex);
+        
+        [DispId(25)]
+        void SetXAxisAutoscale(int IsAutoscale);
+        
+        [DispId(26)]
+        void SexYAxisAutoscale(int IsAutoscale);
+        
+        [DispId(29)]
+        int SaveImageToFile([MarshalAs(UnmanagedType.BStr)] string Filename);
+        
+        [DispId(-552)]
+        void AboutBox();
+    }
+    
+    [ComImport()]
+    [Guid("5CB6BA6F-F26A-11D2-BA6D-0080AD747B35")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _DDIntenGraphEvents
+    {
+        
+        [DispId(-600)]
+        void Click();
+        
+        [DispId(-601)]
+        void DblClick();
+        
+        [DispId(-602)]
+        void KeyDown(ref short KeyCode, short Shift);
+        
+        [DispId(-603)]
+        void KeyPress(ref short KeyAscii);
+        
+        [DispId(-604)]
+        void KeyUp(ref short KeyCode, short Shift);
+        
+        [DispId(-605)]
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-606)]
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-607)]
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-609)]
+        void ReadyStateChange();
+    }
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_ClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_DblClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_KeyPressEventHandler(ref short KeyAscii);
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DDIntenGraphEvents_ReadyStateChangeEventHandler();
+    
+    public enum enumLineStyle
+    {
+        
+        dbSolid = 0,
+        
+        dbDash = 1,
+        
+        dbDot = 2,
+    }
+    
+    public enum enumPointStyle
+    {
+        
+        dbNone = 0,
+        
+        dbEmptySquare = 1,
+        
+        dbSolidSquare = 2,
+        
+        dbEmptyDiamond = 3,
+        
+        dbSolidDiamond = 4,
+        
+        dbEmptyCircle = 5,
+        
+        dbSolidCircle = 6,
+        
+        dbX = 7,
+        
+        dbCross = 8,
+    }
+    
+    public enum enumInterp
+    {
+        
+        dbDirectConnect = 0,
+        
+        dbXY = 1,
+        
+        dbYX = 2,
+    }
+    
+    public enum enumFillBase
+    {
+        
+        dbNoneFill = 0,
+        
+        dbToZero = 1,
+        
+        dbToNegativeInfinity = 2,
+        
+        dbToPositiveInfinity = 3,
+    }
+    
+    public enum enumPlotMode
+    {
+        
+        dbOverlaid = 0,
+        
+        dbStacked = 1,
+    }
+    
+    public enum enumSpacing
+    {
+        
+        dbAuto = 0,
+        
+        dbDivide = 1,
+        
+        dbByUnit = 2,
+    }
+    
+    public enum enumUpdateMode
+    {
+        
+        dbStrip = 0,
+        
+        dbScope = 1,
+        
+        dbSweep = 2,
+    }
+}

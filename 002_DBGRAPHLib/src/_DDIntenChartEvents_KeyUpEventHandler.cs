@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace DBGRAPHLib
+{
+  [ComVisible(false)]
+  public delegate void _DDIntenChartEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+}

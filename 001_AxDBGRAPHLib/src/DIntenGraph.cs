@@ -206,6 +206,36 @@ namespace AxDBGRAPHLib
             this.y = y;
         }
     }
+
+    /// <summary>
+    /// _DDIntenGraphEvents_KeyDownEventHandler
+    /// </summary>
+    public delegate void _DDIntenGraphEvents_KeyDownEventHandler(object sender, _DDIntenGraphEvents_KeyDownEvent e);
+
+    /// <summary>
+    /// _DDIntenGraphEvents_KeyPressEventHandler
+    /// </summary>
+    public delegate void _DDIntenGraphEvents_KeyPressEventHandler(object sender, _DDIntenGraphEvents_KeyPressEvent e);
+
+    /// <summary>
+    /// _DDIntenGraphEvents_KeyUpEventHandler
+    /// </summary>
+    public delegate void _DDIntenGraphEvents_KeyUpEventHandler(object sender, _DDIntenGraphEvents_KeyUpEvent e);
+
+    /// <summary>
+    /// _DDIntenGraphEvents_MouseDownEventHandler
+    /// </summary>
+    public delegate void _DDIntenGraphEvents_MouseDownEventHandler(object sender, _DDIntenGraphEvents_MouseDownEvent e);
+
+    /// <summary>
+    /// _DDIntenGraphEvents_MouseMoveEventHandler
+    /// </summary>
+    public delegate void _DDIntenGraphEvents_MouseMoveEventHandler(object sender, _DDIntenGraphEvents_MouseMoveEvent e);
+
+    /// <summary>
+    /// _DDIntenGraphEvents_MouseUpEventHandler
+    /// </summary>
+    public delegate void _DDIntenGraphEvents_MouseUpEventHandler(object sender, _DDIntenGraphEvents_MouseUpEvent e);
     #endregion
 
     /// <summary>

@@ -3,6 +3,36 @@ namespace AxDBGRAPHLib
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// _DDXYGraphEvents_KeyDownEventHandler
+    /// </summary>
+    public delegate void _DDXYGraphEvents_KeyDownEventHandler(object sender, _DDXYGraphEvents_KeyDownEvent e);
+
+    /// <summary>
+    /// _DDXYGraphEvents_KeyPressEventHandler
+    /// </summary>
+    public delegate void _DDXYGraphEvents_KeyPressEventHandler(object sender, _DDXYGraphEvents_KeyPressEvent e);
+
+    /// <summary>
+    /// _DDXYGraphEvents_KeyUpEventHandler
+    /// </summary>
+    public delegate void _DDXYGraphEvents_KeyUpEventHandler(object sender, _DDXYGraphEvents_KeyUpEvent e);
+
+    /// <summary>
+    /// _DDXYGraphEvents_MouseDownEventHandler
+    /// </summary>
+    public delegate void _DDXYGraphEvents_MouseDownEventHandler(object sender, _DDXYGraphEvents_MouseDownEvent e);
+
+    /// <summary>
+    /// _DDXYGraphEvents_MouseMoveEventHandler
+    /// </summary>
+    public delegate void _DDXYGraphEvents_MouseMoveEventHandler(object sender, _DDXYGraphEvents_MouseMoveEvent e);
+
+    /// <summary>
+    /// _DDXYGraphEvents_MouseUpEventHandler
+    /// </summary>
+    public delegate void _DDXYGraphEvents_MouseUpEventHandler(object sender, _DDXYGraphEvents_MouseUpEvent e);
+
+    /// <summary>
     /// DXYGraphEvents_KeyPressEvent
     /// </summary>
     public class _DDXYGraphEvents_KeyPressEvent

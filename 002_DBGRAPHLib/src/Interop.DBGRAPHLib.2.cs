@@ -92,6 +92,28 @@ namespace DBGRAPHLib
 
         #endregion
 
+        #region "Events"
+
+        public virtual extern event _DDGraphEvents_ClickEventHandler Click;
+
+        public virtual extern event _DDGraphEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DDGraphEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DDGraphEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DDGraphEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DDGraphEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DDGraphEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DDGraphEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DDGraphEvents_ReadyStateChangeEventHandler ReadyStateChange;
+
+        #endregion
+
     }
 
     // Generated .NET wrapper class for Imported Type _DDIntenChart
@@ -154,6 +176,28 @@ namespace DBGRAPHLib
         public virtual extern void AboutBox();
 
         #endregion
+
+        #region "Events"
+
+        public virtual extern event _DDIntenChartEvents_ClickEventHandler Click;
+
+        public virtual extern event _DDIntenChartEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DDIntenChartEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DDIntenChartEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DDIntenChartEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DDIntenChartEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DDIntenChartEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DDIntenChartEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DDIntenChartEvents_ReadyStateChangeEventHandler ReadyStateChange;
+
+        #endregion
     }
 
     // Generated .NET wrapper class for Imported Type _DDIntenGraph
@@ -161,6 +205,49 @@ namespace DBGRAPHLib
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("DBGRAPHLib._DDIntenGraphEvents\0\0"), ComVisible(true), ComImport(), Guid("97CEB1EE-E60B-11D2-BA6C-0080AD747B35"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class DIntenGraphClass : _DDIntenGraph, DIntenGraph, _DDIntenGraphEvents_Event
     {
+
+        #region "Properties"
+
+        [ComVisible(true), DispId(-501)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { get; set; }
+
+        [ComVisible(true), DispId(-518)]
+        public virtual extern string Caption { get; set; }
+
+        [ComVisible(true), DispId(-512)]
+        public virtual extern stdole.StdFont Font { get; set; }
+
+        [ComVisible(true), DispId(1)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint CaptionColor { get; set; }
+
+        [ComVisible(true), DispId(2)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint PlotAreaColor { get; set; }
+
+        [ComVisible(true), DispId(3)]
+        public virtual extern bool ZInterpolation { get; set; }
+
+        [ComVisible(true), DispId(4)]
+        public virtual extern bool ZVisible { get; set; }
+
+        [ComVisible(true), DispId(5)]
+        public virtual extern DSAxis XAxis { get; set; }
+
+        [ComVisible(true), DispId(6)]
+        public virtual extern DAxis YAxis { get; set; }
+
+        [ComVisible(true), DispId(7)]
+        public virtual extern DAxis ZAxis { get; set; }
+
+        [ComVisible(true), DispId(8)]
+        public virtual extern DColorMap ColorMap { get; set; }
+
+        [ComVisible(true), DispId(27)]
+        public virtual extern bool Border { get; set; }
+
+        #endregion
 
         #region "Methods"
 
@@ -226,6 +313,28 @@ namespace DBGRAPHLib
 
         [ComVisible(true), DispId(-552)]
         public virtual extern void AboutBox();
+
+        #endregion
+
+        #region "Events"
+
+        public virtual extern event _DDIntenGraphEvents_ClickEventHandler Click;
+
+        public virtual extern event _DDIntenGraphEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DDIntenGraphEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DDIntenGraphEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DDIntenGraphEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DDIntenGraphEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DDIntenGraphEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DDIntenGraphEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DDIntenGraphEvents_ReadyStateChangeEventHandler ReadyStateChange;
 
         #endregion
 

@@ -12,6 +12,60 @@ namespace DBGRAPHLib
     public interface _DDXYGraph
     {
         
+        [DispId(-501)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
+        
+        [DispId(-518)]
+        string Caption { get; set; }
+        
+        [DispId(-512)]
+        stdole.StdFont Font { get; set; }
+        
+        [DispId(1)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint CaptionColor { get; set; }
+        
+        [DispId(2)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PlotAreaColor { get; set; }
+        
+        [DispId(3)]
+        short PlotNum { get; set; }
+        
+        [DispId(4)]
+        DAxis XAxis { get; set; }
+        
+        [DispId(5)]
+        DAxis YAxis { get; set; }
+        
+        [DispId(6)]
+        DPlot Plot1 { get; set; }
+        
+        [DispId(7)]
+        DPlot Plot2 { get; set; }
+        
+        [DispId(8)]
+        DPlot Plot3 { get; set; }
+        
+        [DispId(9)]
+        DPlot Plot4 { get; set; }
+        
+        [DispId(10)]
+        DPlot Plot5 { get; set; }
+        
+        [DispId(11)]
+        DPlot Plot6 { get; set; }
+        
+        [DispId(12)]
+        DPlot Plot7 { get; set; }
+        
+        [DispId(13)]
+        DPlot Plot8 { get; set; }
+        
+        [DispId(37)]
+        bool Border { get; set; }
+        
         [DispId(-550)]
         void Refresh();
         
@@ -159,12 +213,75 @@ namespace DBGRAPHLib
     [ComVisible(false)]
     public delegate void _DDXYGraphEvents_ReadyStateChangeEventHandler();
     
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DDXYGraphEvents_Event
+    {
+        
+        event _DDXYGraphEvents_ClickEventHandler Click;
+        
+        event _DDXYGraphEvents_DblClickEventHandler DblClick;
+        
+        event _DDXYGraphEvents_KeyDownEventHandler KeyDown;
+        
+        event _DDXYGraphEvents_KeyPressEventHandler KeyPress;
+        
+        event _DDXYGraphEvents_KeyUpEventHandler KeyUp;
+        
+        event _DDXYGraphEvents_MouseDownEventHandler MouseDown;
+        
+        event _DDXYGraphEvents_MouseMoveEventHandler MouseMove;
+        
+        event _DDXYGraphEvents_MouseUpEventHandler MouseUp;
+        
+        event _DDXYGraphEvents_ReadyStateChangeEventHandler ReadyStateChange;
+    }
+    
     [ComImport()]
     [Guid("5CB6BA6E-F26A-11D2-BA6D-0080AD747B35")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DDIntenGraph
     {
+        
+        [DispId(-501)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
+        
+        [DispId(-518)]
+        string Caption { get; set; }
+        
+        [DispId(-512)]
+        stdole.StdFont Font { get; set; }
+        
+        [DispId(1)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint CaptionColor { get; set; }
+        
+        [DispId(2)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PlotAreaColor { get; set; }
+        
+        [DispId(3)]
+        bool ZInterpolation { get; set; }
+        
+        [DispId(4)]
+        bool ZVisible { get; set; }
+        
+        [DispId(5)]
+        DSAxis XAxis { get; set; }
+        
+        [DispId(6)]
+        DAxis YAxis { get; set; }
+        
+        [DispId(7)]
+        DAxis ZAxis { get; set; }
+        
+        [DispId(8)]
+        DColorMap ColorMap { get; set; }
+        
+        [DispId(27)]
+        bool Border { get; set; }
         
         [DispId(-550)]
         void Refresh();
@@ -231,6 +348,13 @@ namespace DBGRAPHLib
     }
     
     [ComImport()]
+    [Guid("5CB6BA6E-F26A-11D2-BA6D-0080AD747B35")]
+    [CoClass(typeof(DIntenGraphClass))]
+    public interface DIntenGraph : _DDIntenGraph, _DDIntenGraphEvents_Event
+    {
+    }
+    
+    [ComImport()]
     [Guid("5CB6BA6F-F26A-11D2-BA6D-0080AD747B35")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -290,6 +414,56 @@ namespace DBGRAPHLib
     
     [ComVisible(false)]
     public delegate void _DDIntenGraphEvents_ReadyStateChangeEventHandler();
+    
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DDIntenGraphEvents_Event
+    {
+        
+        event _DDIntenGraphEvents_ClickEventHandler Click;
+        
+        event _DDIntenGraphEvents_DblClickEventHandler DblClick;
+        
+        event _DDIntenGraphEvents_KeyDownEventHandler KeyDown;
+        
+        event _DDIntenGraphEvents_KeyPressEventHandler KeyPress;
+        
+        event _DDIntenGraphEvents_KeyUpEventHandler KeyUp;
+        
+        event _DDIntenGraphEvents_MouseDownEventHandler MouseDown;
+        
+        event _DDIntenGraphEvents_MouseMoveEventHandler MouseMove;
+        
+        event _DDIntenGraphEvents_MouseUpEventHandler MouseUp;
+        
+        event _DDIntenGraphEvents_ReadyStateChangeEventHandler ReadyStateChange;
+    }
+    
+    // The axis and plot objects of the graph properties; nothing here calls a member of theirs.
+    // No file gives their interface ids: 5CB6BA74 to 5CB6BA76 are chosen, unused by the others.
+    [ComImport()]
+    [Guid("5CB6BA74-F26A-11D2-BA6D-0080AD747B35")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface DAxis
+    {
+    }
+    
+    [ComImport()]
+    [Guid("5CB6BA75-F26A-11D2-BA6D-0080AD747B35")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface DSAxis
+    {
+    }
+    
+    [ComImport()]
+    [Guid("5CB6BA76-F26A-11D2-BA6D-0080AD747B35")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface DPlot
+    {
+    }
     
     public enum enumLineStyle
     {

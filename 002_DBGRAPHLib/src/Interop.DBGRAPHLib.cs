@@ -151,5 +151,29 @@ namespace DBGRAPHLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+
+		public virtual extern event _DDChartEvents_ClickEventHandler Click;
+
+		public virtual extern event _DDChartEvents_DblClickEventHandler DblClick;
+
+		public virtual extern event _DDChartEvents_KeyDownEventHandler KeyDown;
+
+		public virtual extern event _DDChartEvents_KeyPressEventHandler KeyPress;
+
+		public virtual extern event _DDChartEvents_KeyUpEventHandler KeyUp;
+
+		public virtual extern event _DDChartEvents_MouseDownEventHandler MouseDown;
+
+		public virtual extern event _DDChartEvents_MouseMoveEventHandler MouseMove;
+
+		public virtual extern event _DDChartEvents_MouseUpEventHandler MouseUp;
+
+		public virtual extern event _DDChartEvents_ReadyStateChangeEventHandler ReadyStateChange;
+
+		public virtual extern event _DDChartEvents_LinkCloseEventHandler LinkClose;
+
+		public virtual extern event _DDChartEvents_LinkErrorEventHandler LinkError;
+
+		public virtual extern event _DDChartEvents_LinkOpenEventHandler LinkOpen;
 	}
 }

@@ -28,4 +28,30 @@ namespace DBGRAPHLib
 		[SpecialName]
 		public virtual extern void set_UserMark(short index, short p1);
 	}
+
+	/// <summary>
+	/// The colour map's interface: the indexed UserMark that DColorMapClass implements. No file
+	/// gives its interface id: 7eff5ac1, before the class's 7eff5ac3, is chosen.
+	/// </summary>
+	[ComImport]
+	[Guid("7eff5ac1-2882-11d3-8ce5-0080ad747b35")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	public interface IDColorMap
+	{
+		[DispId(2)]
+		[SpecialName]
+		short get_UserMark(short index);
+
+		[DispId(2)]
+		[SpecialName]
+		void set_UserMark(short index, short p1);
+	}
+
+	[ComImport]
+	[Guid("7eff5ac1-2882-11d3-8ce5-0080ad747b35")]
+	[CoClass(typeof(DColorMapClass))]
+	public interface DColorMap : IDColorMap
+	{
+	}
 }

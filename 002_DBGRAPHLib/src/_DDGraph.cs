@@ -113,4 +113,11 @@ namespace DBGRAPHLib
     [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
     void AboutBox();
   }
+
+  [ComImport, 
+   Guid("5CB6BA64-F26A-11D2-BA6D-0080AD747B35"), 
+   CoClass(typeof(DGraphClass))]
+  public interface DGraph : _DDGraph, _DDGraphEvents_Event
+  {
+  }
 }

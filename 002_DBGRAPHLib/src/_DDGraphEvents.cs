@@ -72,4 +72,18 @@ namespace DBGRAPHLib
     [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
     void ReadyStateChange();
   }
+
+  [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface _DDGraphEvents_Event
+  {
+    event _DDGraphEvents_ClickEventHandler Click;
+    event _DDGraphEvents_DblClickEventHandler DblClick;
+    event _DDGraphEvents_KeyDownEventHandler KeyDown;
+    event _DDGraphEvents_KeyPressEventHandler KeyPress;
+    event _DDGraphEvents_KeyUpEventHandler KeyUp;
+    event _DDGraphEvents_MouseDownEventHandler MouseDown;
+    event _DDGraphEvents_MouseMoveEventHandler MouseMove;
+    event _DDGraphEvents_MouseUpEventHandler MouseUp;
+    event _DDGraphEvents_ReadyStateChangeEventHandler ReadyStateChange;
+  }
 }

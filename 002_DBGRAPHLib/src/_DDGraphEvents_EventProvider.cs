@@ -719,7 +719,7 @@ namespace DBGRAPHLib
 		#endregion
 		public void Dispose() 
 		{ 
-			this.Finalize(); 
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Keeps the garbage collector from also running finalization for this object after
 			// Dispose.
 			System.GC.SuppressFinalize(this);

@@ -77,4 +77,11 @@ namespace DBGRAPHLib
     [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
     void AboutBox();
   }
+
+  [ComImport, 
+   Guid("5CB6BA71-F26A-11D2-BA6D-0080AD747B35"), 
+   CoClass(typeof(DIntenChartClass))]
+  public interface DIntenChart : _DDIntenChart, _DDIntenChartEvents_Event
+  {
+  }
 }

@@ -48,4 +48,18 @@ namespace DBGRAPHLib
     [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
     void ReadyStateChange();
   }
+
+  [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface _DDIntenChartEvents_Event
+  {
+    event _DDIntenChartEvents_ClickEventHandler Click;
+    event _DDIntenChartEvents_DblClickEventHandler DblClick;
+    event _DDIntenChartEvents_KeyDownEventHandler KeyDown;
+    event _DDIntenChartEvents_KeyPressEventHandler KeyPress;
+    event _DDIntenChartEvents_KeyUpEventHandler KeyUp;
+    event _DDIntenChartEvents_MouseDownEventHandler MouseDown;
+    event _DDIntenChartEvents_MouseMoveEventHandler MouseMove;
+    event _DDIntenChartEvents_MouseUpEventHandler MouseUp;
+    event _DDIntenChartEvents_ReadyStateChangeEventHandler ReadyStateChange;
+  }
 }

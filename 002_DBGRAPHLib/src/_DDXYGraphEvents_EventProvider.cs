@@ -730,7 +730,7 @@ namespace DBGRAPHLib
         /// a second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

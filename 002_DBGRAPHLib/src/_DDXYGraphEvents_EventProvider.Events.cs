@@ -1,0 +1,55 @@
+/*
+ * The other part of _DDXYGraphEvents_EventProvider: each event of _DDXYGraphEvents_Event, as the runtime
+ * calls it, goes to the add_ and remove_ methods of the first part.
+ */
+namespace DBGRAPHLib
+{
+    internal sealed partial class _DDXYGraphEvents_EventProvider
+    {
+        event _DDXYGraphEvents_ClickEventHandler _DDXYGraphEvents_Event.Click
+        {
+            add { add_Click(value); }
+            remove { remove_Click(value); }
+        }
+        event _DDXYGraphEvents_DblClickEventHandler _DDXYGraphEvents_Event.DblClick
+        {
+            add { add_DblClick(value); }
+            remove { remove_DblClick(value); }
+        }
+        event _DDXYGraphEvents_KeyDownEventHandler _DDXYGraphEvents_Event.KeyDown
+        {
+            add { add_KeyDown(value); }
+            remove { remove_KeyDown(value); }
+        }
+        event _DDXYGraphEvents_KeyPressEventHandler _DDXYGraphEvents_Event.KeyPress
+        {
+            add { add_KeyPress(value); }
+            remove { remove_KeyPress(value); }
+        }
+        event _DDXYGraphEvents_KeyUpEventHandler _DDXYGraphEvents_Event.KeyUp
+        {
+            add { add_KeyUp(value); }
+            remove { remove_KeyUp(value); }
+        }
+        event _DDXYGraphEvents_MouseDownEventHandler _DDXYGraphEvents_Event.MouseDown
+        {
+            add { add_MouseDown(value); }
+            remove { remove_MouseDown(value); }
+        }
+        event _DDXYGraphEvents_MouseMoveEventHandler _DDXYGraphEvents_Event.MouseMove
+        {
+            add { add_MouseMove(value); }
+            remove { remove_MouseMove(value); }
+        }
+        event _DDXYGraphEvents_MouseUpEventHandler _DDXYGraphEvents_Event.MouseUp
+        {
+            add { add_MouseUp(value); }
+            remove { remove_MouseUp(value); }
+        }
+        event _DDXYGraphEvents_ReadyStateChangeEventHandler _DDXYGraphEvents_Event.ReadyStateChange
+        {
+            add { add_ReadyStateChange(value); }
+            remove { remove_ReadyStateChange(value); }
+        }
+    }
+}

@@ -9,25 +9,6 @@ namespace DBGRAPHLib.Tests
     // through the ref parameter and ignores an event whose delegate is not set.
     public class SinkHelperTests
     {
-        // One method of each event's shape: every delegate field of a helper points at the method
-        // of its event's name, which logs what it received.
-        class Recorder
-        {
-            public readonly List<string> Log = new List<string>();
-            public void Click() { Log.Add("Click"); }
-            public void DblClick() { Log.Add("DblClick"); }
-            public void KeyDown(ref short keyCode, short shift) { Log.Add($"KeyDown {keyCode} {shift}"); keyCode = 13; }
-            public void KeyPress(ref short keyAscii) { Log.Add($"KeyPress {keyAscii}"); keyAscii = 27; }
-            public void KeyUp(ref short keyCode, short shift) { Log.Add($"KeyUp {keyCode} {shift}"); keyCode = 9; }
-            public void MouseDown(short button, short shift, int x, int y) { Log.Add($"MouseDown {button} {shift} {x} {y}"); }
-            public void MouseMove(short button, short shift, int x, int y) { Log.Add($"MouseMove {button} {shift} {x} {y}"); }
-            public void MouseUp(short button, short shift, int x, int y) { Log.Add($"MouseUp {button} {shift} {x} {y}"); }
-            public void ReadyStateChange() { Log.Add("ReadyStateChange"); }
-            public void LinkClose(short linkNumber) { Log.Add($"LinkClose {linkNumber}"); }
-            public void LinkError(short linkNumber, short errNumber) { Log.Add($"LinkError {linkNumber} {errNumber}"); }
-            public void LinkOpen(short linkNumber, short errNumber) { Log.Add($"LinkOpen {linkNumber} {errNumber}"); }
-        }
-
         // Fires every event as the control would and returns the key codes as the handlers left them.
         static short[] FireAll(dynamic sink)
         {
@@ -68,7 +49,7 @@ namespace DBGRAPHLib.Tests
                 if (field.Name.EndsWith("Delegate"))
                 {
                     string eventName = field.Name.Substring(2, field.Name.Length - 2 - "Delegate".Length);
-                    field.SetValue(sink, Delegate.CreateDelegate(field.FieldType, recorder, eventName));
+                    field.SetValue(sink, recorder.For(field.FieldType, eventName));
                     set++;
                 }
             }

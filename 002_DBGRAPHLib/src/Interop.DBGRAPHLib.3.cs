@@ -153,6 +153,13 @@ namespace DBGRAPHLib
     }
     
     [ComImport()]
+    [Guid("5CB6BA6B-F26A-11D2-BA6D-0080AD747B35")]
+    [CoClass(typeof(DXYGraphClass))]
+    public interface DXYGraph : _DDXYGraph, _DDXYGraphEvents_Event
+    {
+    }
+    
+    [ComImport()]
     [Guid("5CB6BA6C-F26A-11D2-BA6D-0080AD747B35")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -213,6 +220,7 @@ namespace DBGRAPHLib
     [ComVisible(false)]
     public delegate void _DDXYGraphEvents_ReadyStateChangeEventHandler();
     
+    [ComEventInterface(typeof(_DDXYGraphEvents), typeof(_DDXYGraphEvents_EventProvider))]
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDXYGraphEvents_Event
@@ -415,6 +423,7 @@ namespace DBGRAPHLib
     [ComVisible(false)]
     public delegate void _DDIntenGraphEvents_ReadyStateChangeEventHandler();
     
+    [ComEventInterface(typeof(_DDIntenGraphEvents), typeof(_DDIntenGraphEvents_EventProvider))]
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDIntenGraphEvents_Event

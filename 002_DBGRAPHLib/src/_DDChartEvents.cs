@@ -95,6 +95,7 @@ namespace DBGRAPHLib
     void LinkOpen(short LinkNumber, short ErrNumber);
   }
 
+  [ComEventInterface(typeof(_DDChartEvents), typeof(_DDChartEvents_EventProvider))]
   [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
   public interface _DDChartEvents_Event
   {

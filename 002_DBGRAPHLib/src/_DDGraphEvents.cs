@@ -73,6 +73,7 @@ namespace DBGRAPHLib
     void ReadyStateChange();
   }
 
+  [ComEventInterface(typeof(_DDGraphEvents), typeof(_DDGraphEvents_EventProvider))]
   [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
   public interface _DDGraphEvents_Event
   {

@@ -1,6 +1,7 @@
 /*
- * The other part of _DDGraphEvents_EventProvider: each event of _DDGraphEvents_Event, as the runtime
- * calls it, goes to the add_ and remove_ methods of the first part.
+ * The other part of _DDGraphEvents_EventProvider: each event of _DDGraphEvents_Event,
+ * as the runtime calls it, goes to the add_ and remove_ methods of the first part; the finalizer,
+ * which Dispose runs, disconnects every helper still advised.
  */
 namespace DBGRAPHLib
 {
@@ -50,6 +51,35 @@ namespace DBGRAPHLib
 		{
 			add { add_ReadyStateChange(value); }
 			remove { remove_ReadyStateChange(value); }
+		}
+		/// <summary>
+		/// Runs from Dispose or the garbage collector: unadvises every helper still listed,
+		/// releases the connection point and leaves the provider unconnected, as the last remove
+		/// does. A finalizer never throws, so a failure here is dropped.
+		/// </summary>
+		~_DDGraphEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_DDGraphEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 	}
 }

@@ -49,6 +49,7 @@ namespace DBGRAPHLib
     void ReadyStateChange();
   }
 
+  [ComEventInterface(typeof(_DDIntenChartEvents), typeof(_DDIntenChartEvents_EventProvider))]
   [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
   public interface _DDIntenChartEvents_Event
   {

@@ -46,12 +46,12 @@ namespace DBGRAPHLib
 			ComTypes.IConnectionPoint tempConnectionPoint = null;
 			// The interface ID of the outgoing event interface that the control's container is
 			// asked for.
-			Guid guid = new Guid(new byte[]{101,186,182,92,106,242,210,17,186,109,0,128,173,116,123,53});
+			Guid guid = typeof(_DDGraphEvents).GUID;
 			// If the container has no connection point for this ID, the COM failure surfaces as an
 			// exception. m_ConnectionPoint then stays null, the lock is still released by the
 			// caller's finally, and the next add tries Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid,  out tempConnectionPoint);
-			m_ConnectionPoint =(ComTypes.IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			
 			// A fresh list is safe to create here because Init only runs when no connection is
 			// live. The remove methods null this list and the connection point together, so the

@@ -43,31 +43,12 @@ namespace DBGRAPHLib
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			// These 16 bytes form the interface id of the outgoing interface whose connection
-			// point is requested; they are passed on unchanged.
-			Guid riid = new Guid(new byte[16]
-			{
-				111,
-				186,
-				182,
-				92,
-				106,
-				242,
-				210,
-				17,
-				186,
-				109,
-				0,
-				128,
-				173,
-				116,
-				123,
-				53
-			});
+			// The interface id of the outgoing interface whose connection point is requested.
+			Guid riid = typeof(_DDIntenGraphEvents).GUID;
 			// If the lookup throws, the following assignments never run, so m_ConnectionPoint
 			// stays null and the next add retries Init.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// The list is created only after a successful lookup.
 			m_aEventSinkHelpers = new ArrayList();
 		}

@@ -34,14 +34,13 @@ namespace DBGRAPHLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // Identifier of the outgoing event interface that the container is asked for, built
-            // with the byte layout of the Guid(byte[]) constructor.
-            System.Guid g = new System.Guid(new byte[] { (byte)108, (byte)186, (byte)182, (byte)92, (byte)106, (byte)242, (byte)210, (byte)17, (byte)186, (byte)109, (byte)0, (byte)128, (byte)173, (byte)116, (byte)123, (byte)53 });
+            // Identifier of the outgoing event interface that the container is asked for.
+            System.Guid g = typeof(_DDXYGraphEvents).GUID;
             // A failing HRESULT comes back as an exception here, before either field is assigned.
             // The add that called Init then fails with the provider still empty, and the next add
             // tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is created only here, so a subscription made after a full teardown starts
             // from an empty list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -454,16 +454,14 @@ namespace AxDBGRAPHLib {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("PlotXY", ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.PlotXY(xyData, plotNo);
-            return retVal;
+            return this.ocx.PlotXY(xyData, plotNo);
         }
         
         public virtual short PlotXYs(object xData, object yData) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("PlotXYs", ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.PlotXYs(xData, yData);
-            return retVal;
+            return this.ocx.PlotXYs(xData, yData);
         }
         
         public virtual void ClearPlots() {
@@ -624,8 +622,7 @@ namespace AxDBGRAPHLib {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("AppendXY", ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.AppendXY(xData, yData, plotNo);
-            return retVal;
+            return this.ocx.AppendXY(xData, yData, plotNo);
         }
         
         public virtual int SaveImageToFile(string filename) {

@@ -867,8 +867,7 @@ namespace AxDBGRAPHLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PlotPlane", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short plotPlane = this.ocx.PlotPlane(xyData);
-            return plotPlane;
+            return this.ocx.PlotPlane(xyData);
         }
 
         /// <summary>
@@ -1083,8 +1082,7 @@ namespace AxDBGRAPHLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SaveImageToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int saveImageToFile = this.ocx.SaveImageToFile(filename);
-            return saveImageToFile;
+            return this.ocx.SaveImageToFile(filename);
         }
 
         /// <summary>

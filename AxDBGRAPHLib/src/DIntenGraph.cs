@@ -8,7 +8,7 @@ namespace AxDBGRAPHLib
 
     #region Events support
     /// <summary>
-    /// _DIntenGraphEvents_KeyDownEvent
+    /// _DDIntenGraphEvents_KeyDownEvent
     /// </summary>
     public class _DDIntenGraphEvents_KeyDownEvent
     {
@@ -23,7 +23,7 @@ namespace AxDBGRAPHLib
         public short shift;
 
         /// <summary>
-        /// DIntenGraphEvents_KeyDownEvent
+        /// _DDIntenGraphEvents_KeyDownEvent
         /// </summary>
         /// <param name="keyCode">keyCode</param>
         /// <param name="shift">shift</param>
@@ -35,7 +35,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// DIntenGraphEvents_KeyPressEvent
+    /// _DDIntenGraphEvents_KeyPressEvent
     /// </summary>
     public class _DDIntenGraphEvents_KeyPressEvent
     {
@@ -45,7 +45,7 @@ namespace AxDBGRAPHLib
         public short keyAscii;
 
         /// <summary>
-        /// DIntenGraphEvents_KeyPressEvent
+        /// _DDIntenGraphEvents_KeyPressEvent
         /// </summary>
         /// <param name="keyAscii">keyAscii</param>
         public _DDIntenGraphEvents_KeyPressEvent(short keyAscii)
@@ -55,7 +55,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// DIntenGraphEvents_KeyUpEvent
+    /// _DDIntenGraphEvents_KeyUpEvent
     /// </summary>
     public class _DDIntenGraphEvents_KeyUpEvent
     {
@@ -70,7 +70,7 @@ namespace AxDBGRAPHLib
         public short shift;
 
         /// <summary>
-        /// DIntenGraphEvents_KeyUpEvent
+        /// _DDIntenGraphEvents_KeyUpEvent
         /// </summary>
         /// <param name="keyCode">keyCode</param>
         /// <param name="shift">shift</param>
@@ -82,7 +82,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// DIntenGraphEvents_MouseDownEvent
+    /// _DDIntenGraphEvents_MouseDownEvent
     /// </summary>
     public class _DDIntenGraphEvents_MouseDownEvent
     {
@@ -108,7 +108,7 @@ namespace AxDBGRAPHLib
         public int y;
 
         /// <summary>
-        /// DIntenGraphEvents_MouseDownEvent
+        /// _DDIntenGraphEvents_MouseDownEvent
         /// </summary>
         /// <param name="button">button</param>
         /// <param name="shift">shift</param>
@@ -124,7 +124,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// DIntenGraphEvents_MouseMoveEvent
+    /// _DDIntenGraphEvents_MouseMoveEvent
     /// </summary>
     public class _DDIntenGraphEvents_MouseMoveEvent
     {
@@ -150,7 +150,7 @@ namespace AxDBGRAPHLib
         public int y;
 
         /// <summary>
-        /// DIntenGraphEvents_MouseMoveEvent
+        /// _DDIntenGraphEvents_MouseMoveEvent
         /// </summary>
         /// <param name="button">button</param>
         /// <param name="shift">shift</param>
@@ -166,7 +166,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// DIntenGraphEvents_MouseUpEvent
+    /// _DDIntenGraphEvents_MouseUpEvent
     /// </summary>
     public class _DDIntenGraphEvents_MouseUpEvent
     {
@@ -192,7 +192,7 @@ namespace AxDBGRAPHLib
         public int y;
 
         /// <summary>
-        /// DIntenGraphEvents_MouseUpEvent
+        /// _DDIntenGraphEvents_MouseUpEvent
         /// </summary>
         /// <param name="button">button</param>
         /// <param name="shift">shift</param>
@@ -239,7 +239,7 @@ namespace AxDBGRAPHLib
     #endregion
 
     /// <summary>
-    /// _DIntenGraphEvents_Event
+    /// _DDIntenGraphEvents_Event
     /// </summary>
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class AxDIntenGraphEventMulticaster : DBGRAPHLib._DDIntenGraphEvents
@@ -251,7 +251,7 @@ namespace AxDBGRAPHLib
         private AxDIntenGraph parent;
 
         /// <summary>
-        /// AxIntenGraphEventMulticaster
+        /// AxDIntenGraphEventMulticaster
         /// </summary>
         /// <param name="parent">parent</param>
         public AxDIntenGraphEventMulticaster(AxDIntenGraph parent)
@@ -362,7 +362,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// AxIntenGraph
+    /// AxDIntenGraph
     /// </summary>
     [DesignTimeVisible(true)]
     [AxHost.ClsidAttribute("{97ceb1ee-e60b-11d2-ba6c-0080ad747b35}")]
@@ -429,7 +429,7 @@ namespace AxDBGRAPHLib
         private EventHandler onReadyStateChange;
 
         /// <summary>
-        /// AxIntenGraph
+        /// AxDIntenGraph
         /// </summary>
         public AxDIntenGraph() :
             base("97ceb1ee-e60b-11d2-ba6c-0080ad747b35")

@@ -33,7 +33,7 @@ namespace AxDBGRAPHLib
     public delegate void _DDXYGraphEvents_MouseUpEventHandler(object sender, _DDXYGraphEvents_MouseUpEvent e);
 
     /// <summary>
-    /// DXYGraphEvents_KeyPressEvent
+    /// _DDXYGraphEvents_KeyPressEvent
     /// </summary>
     public class _DDXYGraphEvents_KeyPressEvent
     {
@@ -52,7 +52,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// DXYGraphEvents_KeyUpEvent
+    /// _DDXYGraphEvents_KeyUpEvent
     /// </summary>
     public class _DDXYGraphEvents_KeyUpEvent
     {
@@ -77,7 +77,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// DXYGraphEvents_MouseDownEvent
+    /// _DDXYGraphEvents_MouseDownEvent
     /// </summary>
     public class _DDXYGraphEvents_MouseDownEvent
     {
@@ -119,7 +119,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// MouseMoveEvent
+    /// _DDXYGraphEvents_MouseMoveEvent
     /// </summary>
     public class _DDXYGraphEvents_MouseMoveEvent
     {
@@ -145,7 +145,7 @@ namespace AxDBGRAPHLib
         public int y;
 
         /// <summary>
-        /// MouseMoveEvent
+        /// _DDXYGraphEvents_MouseMoveEvent
         /// </summary>
         /// <param name="button">button</param>
         /// <param name="shift">shift</param>
@@ -161,7 +161,7 @@ namespace AxDBGRAPHLib
     }
 
     /// <summary>
-    /// MouseUpEvent
+    /// _DDXYGraphEvents_MouseUpEvent
     /// </summary>
     public class _DDXYGraphEvents_MouseUpEvent
     {
@@ -187,7 +187,7 @@ namespace AxDBGRAPHLib
         public int y;
 
         /// <summary>
-        /// MouseUpEvent
+        /// _DDXYGraphEvents_MouseUpEvent
         /// </summary>
         /// <param name="button">button</param>
         /// <param name="shift">shift</param>

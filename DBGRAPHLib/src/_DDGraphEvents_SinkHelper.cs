@@ -1,5 +1,5 @@
 /*
- * Receives the chart control's events as a COM sink and passes each one to a .NET handler. It
+ * Receives the graph control's events as a COM sink and passes each one to a .NET handler. It
  * exposes no class interface and is hidden in the type library, so COM reaches it only through
  * _DDGraphEvents. Every event method checks its own delegate field and returns quietly when that
  * field is null, so a helper holding one handler ignores all other events sent to it.
@@ -30,7 +30,6 @@ namespace DBGRAPHLib
             {
                 m_ClickDelegate();
             }
-            return;
         }
         public void DblClick()
         {
@@ -38,7 +37,6 @@ namespace DBGRAPHLib
             {
                 m_DblClickDelegate();
             }
-            return;
         }
         /// <summary>
         /// KeyCode is passed by reference, so a handler that changes it hands the new value back to
@@ -50,7 +48,6 @@ namespace DBGRAPHLib
             {
                 m_KeyDownDelegate(ref KeyCode, Shift);
             }
-            return;
         }
         /// <summary>
         /// A handler may overwrite KeyAscii, and the change flows back through the ref parameter.
@@ -61,7 +58,6 @@ namespace DBGRAPHLib
             {
                 m_KeyPressDelegate(ref KeyAscii);
             }
-            return;
         }
         public void KeyUp(ref short KeyCode, short Shift)
         {
@@ -69,7 +65,6 @@ namespace DBGRAPHLib
             {
                 m_KeyUpDelegate(ref KeyCode, Shift);
             }
-            return;
         }
         /// <summary>
         /// Button, Shift and the coordinates are passed to the handler unchanged.
@@ -80,7 +75,6 @@ namespace DBGRAPHLib
             {
                 m_MouseDownDelegate(Button, Shift, x, y);
             }
-            return;
         }
         public void MouseMove(short Button, short Shift, int x, int y)
         {
@@ -88,7 +82,6 @@ namespace DBGRAPHLib
             {
                 m_MouseMoveDelegate(Button, Shift, x, y);
             }
-            return;
         }
         public void MouseUp(short Button, short Shift, int x, int y)
         {
@@ -96,7 +89,6 @@ namespace DBGRAPHLib
             {
                 m_MouseUpDelegate(Button, Shift, x, y);
             }
-            return;
         }
         public void ReadyStateChange()
         {
@@ -104,7 +96,6 @@ namespace DBGRAPHLib
             {
                 m_ReadyStateChangeDelegate();
             }
-            return;
         }
         /// <summary>
         /// Only code in this assembly can create helpers. All delegates start null, so a new helper

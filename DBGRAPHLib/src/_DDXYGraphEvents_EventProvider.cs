@@ -1,5 +1,5 @@
 /*
- * Lets .NET code subscribe to the chart control's events through its COM connection point
+ * Lets .NET code subscribe to the XY graph control's events through its COM connection point
  * container. Each add_ method finds the connection point on first use, advises a new sink helper
  * that carries only the given handler, and keeps that helper, with its cookie, in a shared list.
  * Each remove_ method unadvises the first helper holding an equal handler and drops it from the

@@ -49,9 +49,7 @@ namespace DBGRAPHLib
 					Init();
 				}
 				_DDChartEvents_SinkHelper sinkHelper = new _DDChartEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				setDelegate(sinkHelper);
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

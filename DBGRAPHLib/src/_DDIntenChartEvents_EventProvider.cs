@@ -49,9 +49,7 @@ namespace DBGRAPHLib
 					Init();
 				}
 				_DDIntenChartEvents_SinkHelper sinkHelper = new _DDIntenChartEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				setDelegate(sinkHelper);
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

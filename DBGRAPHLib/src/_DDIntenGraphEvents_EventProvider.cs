@@ -71,11 +71,9 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
 					// The helper joins the list only after Advise succeeds, so a failed Advise
 					// leaves no entry without a cookie.
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					// Only this event's delegate field is set, which lets remove tell a Click
 					// helper from helpers registered for other events.
 					sinkHelper.m_ClickDelegate = value;
@@ -158,9 +156,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_DblClickDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -226,9 +222,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_KeyDownDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -295,9 +289,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_KeyPressDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -363,9 +355,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_KeyUpDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -431,9 +421,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_MouseDownDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -499,9 +487,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_MouseMoveDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -567,9 +553,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_MouseUpDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -636,9 +620,7 @@ namespace DBGRAPHLib
 						Init();
 					}
 					_DDIntenGraphEvents_SinkHelper sinkHelper = new _DDIntenGraphEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ReadyStateChangeDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}

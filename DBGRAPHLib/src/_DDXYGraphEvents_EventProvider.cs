@@ -65,13 +65,11 @@ namespace DBGRAPHLib
                 // One helper per handler, so each handler has its own sink object and its own
                 // cookie.
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
                 // Advise comes before the helper is stored. If Advise throws, nothing is added,
                 // and the list keeps matching what the source has accepted.
-                m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie stays on the helper because it is the only key that remove can later
                 // pass to Unadvise.
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ClickDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -159,11 +157,9 @@ namespace DBGRAPHLib
                     Init();
                 }
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
                 // Each Advise registers one more sink with the control, so n added handlers mean n
                 // sinks that each receive every event.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DblClickDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -235,11 +231,8 @@ namespace DBGRAPHLib
                     Init();
                 }
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
-                // The cookie is chosen by the control. The zero set before the call is replaced by
-                // the out parameter.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                // The cookie is chosen by the control and goes straight into the helper.
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_KeyDownDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -309,9 +302,7 @@ namespace DBGRAPHLib
                 // The helper's other delegate fields stay unset; only the KeyPress field is
                 // assigned below.
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_KeyPressDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -379,9 +370,7 @@ namespace DBGRAPHLib
                     Init();
                 }
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_KeyUpDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -452,11 +441,9 @@ namespace DBGRAPHLib
                     Init();
                 }
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
                 // Advise runs under the lock, so two threads adding at once cannot both see a null
                 // connection point and run Init twice.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseDownDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -524,9 +511,7 @@ namespace DBGRAPHLib
                     Init();
                 }
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseMoveDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -593,9 +578,7 @@ namespace DBGRAPHLib
                     Init();
                 }
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseUpDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -662,9 +645,7 @@ namespace DBGRAPHLib
                     Init();
                 }
                 _DDXYGraphEvents_SinkHelper helper = new _DDXYGraphEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ReadyStateChangeDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
